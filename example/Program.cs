@@ -73,7 +73,10 @@ namespace Infragistics.Controls.Maps.XamGeographicMapDesign.Example
 			}
 		}
 
-		static string Describe(Attribute attribute)
+		/// <summary>
+		/// The attribute in plain words.
+		/// </summary>
+		public static string Describe(Attribute attribute)
 		{
 			switch (attribute)
 			{

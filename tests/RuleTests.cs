@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
-using Microsoft.Windows.Design;
 using Microsoft.Windows.Design.Metadata;
 using Xunit;
 
@@ -26,9 +25,9 @@ namespace Infragistics.Controls.Maps.XamGeographicMapDesign.Tests
 			MethodInfo construct = JobTests.DesignAssembly.GetType("Infragistics.Controls.Maps.XamGeographicMapDesign.MetadataStore")
 				.GetMethod("ConstructToolboxBrowsableAttribute", BindingFlags.NonPublic | BindingFlags.Static);
 
-			ToolboxBrowsableAttribute toolbox = (ToolboxBrowsableAttribute)construct.Invoke(null, new object[] { isVS, supportsBehavior, hide, canBeAdded, addIfNotVS });
+			Attribute toolbox = (Attribute)construct.Invoke(null, new object[] { isVS, supportsBehavior, hide, canBeAdded, addIfNotVS });
 
-			Assert.Equal(expected, toolbox.Behavior.HasValue ? toolbox.Behavior.ToString() : toolbox.Browsable ? "Yes" : "No");
+			Assert.Equal("toolbox: " + expected, Example.Program.Describe(toolbox));
 		}
 
 		[Fact]
