@@ -54,9 +54,9 @@ namespace Infragistics.Controls.Maps.XamGeographicMapDesign
         /// of the matching ToolboxBrowsableBehavior member. If one drifts, the attribute carries a
         /// different or undefined behavior without raising an error.
         /// </summary>
-        static byte _toolBoxBrowsableBehaviur_AddedByDefault = 0;
+        static byte _toolBoxBrowsableBehavior_AddedByDefault = 0;
         static byte _toolBoxBrowsableBehavior_CanBeAdded = 1;
-        static byte _toolBoxBrowsableBehaviur_Disabled = 2;
+        static byte _toolBoxBrowsableBehavior_Disabled = 2;
         /// <summary>
         /// The enum is found by simple name among the exported types of the assembly that defines
         /// ToolboxBrowsableAttribute. When that assembly has no such type, this is null. The rest
@@ -98,12 +98,12 @@ namespace Infragistics.Controls.Maps.XamGeographicMapDesign
                 else if (hideFromToolbox)
                 {
                     // Hidden, and it cannot be added to the toolbox.
-                    behavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_Disabled);
+                    behavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_Disabled);
                 }
                 else
                 {
                     // Not hidden, so it is added to the toolbox by default.
-                    behavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_AddedByDefault);
+                    behavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_AddedByDefault);
                 }
 
                 if (behavior != null)
